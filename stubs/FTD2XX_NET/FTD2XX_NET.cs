@@ -13,13 +13,13 @@ namespace FTD2XX_NET
         public enum FT_STATUS
         {
             FT_OK = 0,
-            FT_DEVICE_NOT_FOUND = 2,
-            FT_DEVICE_NOT_OPENED = 3,
+            FT_DEVICE_NOT_FOUND,
+            FT_DEVICE_NOT_OPENED,
         }
 
         public class FT_FLOW_CONTROL
         {
-            public const ushort FT_FLOW_RTS_CTS = 0x0100;
+            public const ushort FT_FLOW_RTS_CTS = 1;
         }
 
         const byte ChipAddress = 0x48;
