@@ -135,8 +135,6 @@ namespace FTD2XX_NET
                         answers.Enqueue((byte)(ack ? 0 : 1));
                         break;
                     case 0x13:
-                        i += 2;
-                        break;
                     case 0x86:
                     case 0x9E:
                         i += 2;
@@ -209,8 +207,7 @@ namespace FTD2XX_NET
 
         byte SendByte()
         {
-            byteIndex++;
-            if (started && addressed && reading && dataRequested)
+            if (addressed && reading && dataRequested)
                 return registers[pointer];
             return 0xFF;
         }

@@ -11,7 +11,6 @@ namespace FE81001_lib.Tests
 
         public ADC_DiagramTests()
         {
-            Environment.SetEnvironmentVariable("FTD2XX_DEVICES", null);
             diagram.Show();
         }
 
