@@ -1,8 +1,8 @@
 // STAND-IN, not FTDI's library. It replaces three things that cannot be had here: FTDI's
 // managed D2XX driver wrapper, an FT232H adapter in MPSSE mode, and the chip's MCU at I2C
 // address 0x48 behind it. It holds only the members that src/FE81001_lib.cs calls, written
-// from those callers. The adapter count is 1, or the value of the environment variable
-// FTD2XX_DEVICES (0 means no adapter).
+// from those callers, and two switches that only tests set. The adapter count is 1, or the
+// value of the environment variable FTD2XX_DEVICES (0 means no adapter).
 using System;
 using System.Collections.Generic;
 
@@ -24,6 +24,11 @@ namespace FTD2XX_NET
 
         const byte ChipAddress = 0x48;
         const byte SCL = 0x01, SDA = 0x02;
+
+        /// <summary>
+        /// Set only by tests: the chip acknowledges nothing, or nothing at all is answered.
+        /// </summary>
+        public static bool ChipNotAcknowledging = false, ChipNotAnswering = false;
 
         bool isOpen = false;
         Queue<byte> answers = new Queue<byte>();   /* bytes the adapter sends back to the PC */
@@ -151,6 +156,8 @@ namespace FTD2XX_NET
                         break;
                 }
             }
+            if (ChipNotAnswering)
+                answers.Clear();
             numBytesWritten = numBytesToWrite;
             return FT_STATUS.FT_OK;
         }
@@ -184,7 +191,7 @@ namespace FTD2XX_NET
                 return;
             if (byteIndex == 0)
             {
-                addressed = (data >> 1) == ChipAddress;
+                addressed = (data >> 1) == ChipAddress && !ChipNotAcknowledging;
                 reading = (data & 0x01) != 0;
             }
             else if (addressed && !reading)
