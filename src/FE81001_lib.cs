@@ -912,7 +912,7 @@ namespace FE81001_lib
         /// byte at once. If it does not receive all expected bytes, it will spin
         /// waiting to receive data until it gets all the requested bytes.
         /// 
-        /// Leave FT232H to return data, if device don't response about 10 second, will be assume as exception
+        /// Leave FT232H to return data, if device don't response within 5000 polls, will be assume as exception
         ///
         /// </summary>
         /// <param name="BytesToRead"> number of bytes to receive from FT232H</param>
@@ -948,14 +948,14 @@ namespace FE81001_lib
                     }
                     else
                         return (1);
-                    ulSpin++;
-                    // ulSpin counts only passes that found data. 5000 such passes end the loop
-                    // with a failure.
-                    if (ulSpin == 5000)
-                        TimeOut = true;
-                    else
-                        Thread.Sleep(0);  /* give time for data to arrive */
                 }
+                ulSpin++;
+                // ulSpin counts every pass, with or without data. 5000 passes end the loop with
+                // a failure.
+                if (ulSpin == 5000)
+                    TimeOut = true;
+                else
+                    Thread.Sleep(0);  /* give time for data to arrive */
             }
             NumBytesRead = ix;
             if (TimeOut)
