@@ -999,28 +999,35 @@ namespace FE81001_lib
         /// Sends only the registers the diagram edits. PFBCLKC0, CONF and the 0xE0 and 0xE2 writes
         /// happen only in Write_ALL_Reg.
         /// </summary>
-        public void data_write()
+        public byte data_write()
         {
-            tool.MCUI2C_WR(0xE8, 0x04, PWCFG);
-            tool.MCUI2C_WR(0xE6, 0x18, OSR);
-            tool.MCUI2C_WR(0xE6, 0x19, INMUX);
-            tool.MCUI2C_WR(0xE6, 0x1A, RMUX);
-            tool.MCUI2C_WR(0xE6, 0x1B, PGASET);
-            tool.MCUI2C_WR(0xE6, 0x1C, ENCFG);
-            tool.MCUI2C_WR(0xE6, 0x1D, ADCSET);
+            byte ret = 0;
+            ret |= tool.MCUI2C_WR(0xE8, 0x04, PWCFG);
+            ret |= tool.MCUI2C_WR(0xE6, 0x18, OSR);
+            ret |= tool.MCUI2C_WR(0xE6, 0x19, INMUX);
+            ret |= tool.MCUI2C_WR(0xE6, 0x1A, RMUX);
+            ret |= tool.MCUI2C_WR(0xE6, 0x1B, PGASET);
+            ret |= tool.MCUI2C_WR(0xE6, 0x1C, ENCFG);
+            ret |= tool.MCUI2C_WR(0xE6, 0x1D, ADCSET);
 
-            tool.MCUI2C_WR(0xE8, 0x05, IGENCTRL);
-            tool.MCUI2C_WR(0xE8, 0x06, IGEN1);
-            tool.MCUI2C_WR(0xE8, 0x07, IGEN2);
+            ret |= tool.MCUI2C_WR(0xE8, 0x05, IGENCTRL);
+            ret |= tool.MCUI2C_WR(0xE8, 0x06, IGEN1);
+            ret |= tool.MCUI2C_WR(0xE8, 0x07, IGEN2);
+            return (ret);
         }
 
         /// <summary>
-        /// Nothing is read back here, so the status labels keep their last values.
+        /// Nothing is read back here, so the status labels keep their last values unless a write
+        /// fails, which shows both as Fail.
         /// </summary>
         private void LoadConfig_Click(object sender, EventArgs e)
         {
             Window_2_data();
-            data_write();
+            if (data_write() != 0)
+            {
+                SDM_STAT.Text = "SDM STATE  : Fail";
+                IDAC_STAT.Text = "ANA STATE : Fail";
+            }
         }
 
         private void Show_ADC_Click(object sender, EventArgs e)

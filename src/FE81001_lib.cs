@@ -250,35 +250,37 @@ namespace FE81001_lib
         }
 
         //only high Address 8 bit write process and low Address 8 bit  and data
-        public void MCUI2C_WR(byte addrH, byte addrL, byte data)
+        // Returns 0, or 1 if any step failed or the chip did not acknowledge a byte.
+        public byte MCUI2C_WR(byte addrH, byte addrL, byte data)
         {
             // The first transaction sends command 0x01 to device 0x48 followed by the register
             // address. The low byte goes first, the reverse of the parameter order.
             AppStatus = I2C_SetStart();
             //MCU id (0x48)
-            AppStatus = I2C_SendDeviceAddrAndCheckACK(0x48, false);
+            AppStatus |= I2C_SendDeviceAddrAndCheckACK(0x48, false);
             //0x01 (Low Address)
-            AppStatus = I2C_SendByteAndCheckACK(0x01);
+            AppStatus |= I2C_SendByteAndCheckACK(0x01);
             //Address low
-            AppStatus = I2C_SendByteAndCheckACK(addrL);
+            AppStatus |= I2C_SendByteAndCheckACK(addrL);
             //Address High
-            AppStatus = I2C_SendByteAndCheckACK(addrH);
+            AppStatus |= I2C_SendByteAndCheckACK(addrH);
 
-            AppStatus = I2C_SetStop();
+            AppStatus |= I2C_SetStop();
 
             // The second transaction carries command 0x10 and the data byte. A Stop always
             // separates it from the address transaction.
-            AppStatus = I2C_SetStart();
+            AppStatus |= I2C_SetStart();
             //MCU id (0x48)
-            AppStatus = I2C_SendDeviceAddrAndCheckACK(0x48, false);
+            AppStatus |= I2C_SendDeviceAddrAndCheckACK(0x48, false);
             //0x10 (data release? command)
-            AppStatus = I2C_SendByteAndCheckACK(0x10);
+            AppStatus |= I2C_SendByteAndCheckACK(0x10);
             //DATA
-            AppStatus = I2C_SendByteAndCheckACK(data);
+            AppStatus |= I2C_SendByteAndCheckACK(data);
 
 
 
-            AppStatus = I2C_SetStop();
+            AppStatus |= I2C_SetStop();
+            return (AppStatus);
         }
 
         //only high Address 8 bit read process and low Address 8 bit 
@@ -287,38 +289,39 @@ namespace FE81001_lib
             byte re_data = 0;
             AppStatus = I2C_SetStart();
             //MCU id (0x48)
-            AppStatus = I2C_SendDeviceAddrAndCheckACK(0x48, false);
+            AppStatus |= I2C_SendDeviceAddrAndCheckACK(0x48, false);
             //0x01 (Low Address)
-            AppStatus = I2C_SendByteAndCheckACK(0x01);
+            AppStatus |= I2C_SendByteAndCheckACK(0x01);
             //Address low
-            AppStatus = I2C_SendByteAndCheckACK(addrL);
+            AppStatus |= I2C_SendByteAndCheckACK(addrL);
             //Address High
-            AppStatus = I2C_SendByteAndCheckACK(addrH);
+            AppStatus |= I2C_SendByteAndCheckACK(addrH);
 
-            AppStatus = I2C_SetStop();
+            AppStatus |= I2C_SetStop();
 
             // The data request uses a repeated Start with no Stop before it, so the device is
             // switched to read within the same transaction.
-            AppStatus = I2C_SetStart();
+            AppStatus |= I2C_SetStart();
             //MCU id (0x48)
-            AppStatus = I2C_SendDeviceAddrAndCheckACK(0x48, false);
+            AppStatus |= I2C_SendDeviceAddrAndCheckACK(0x48, false);
             //0x20 (data request? command)
-            AppStatus = I2C_SendByteAndCheckACK(0x20);
+            AppStatus |= I2C_SendByteAndCheckACK(0x20);
             //Repeat start
-            AppStatus = I2C_SetStart();
+            AppStatus |= I2C_SetStart();
             //MCU id (0x48, read)
-            AppStatus = I2C_SendDeviceAddrAndCheckACK(0x48, true);
+            AppStatus |= I2C_SendDeviceAddrAndCheckACK(0x48, true);
 
             // This is the only byte read, so it ends with a NAK to tell the device to stop
             // sending.
-            AppStatus = I2C_ReadByte(false);
+            AppStatus |= I2C_ReadByte(false);
 
 
 
-            AppStatus = I2C_SetStop();
+            AppStatus |= I2C_SetStop();
             // Receive_Data always fills InputBuffer2 from index 0, so the byte just read is at
-            // [0].
-            re_data = InputBuffer2[0];
+            // [0]. If any step failed, 0 is returned and AppStatus is left nonzero.
+            if (AppStatus == 0)
+                re_data = InputBuffer2[0];
             return re_data;
         }
      
@@ -656,7 +659,7 @@ namespace FE81001_lib
                     }
                 }
             }
-            return ((byte)(0));     // Return success
+            return ((byte)(I2C_Ack ? 0 : 1));     // Return success, or 1 if the slave did not acknowledge
         }
 
         public byte I2C_SendByteAndCheckACK(byte DataByteToSend)
@@ -712,7 +715,7 @@ namespace FE81001_lib
                     }
                 }
             }
-            return ((byte)(0));     // Return success
+            return ((byte)(I2C_Ack ? 0 : 1));     // Return success, or 1 if the slave did not acknowledge
         }
 
         public byte I2C_SetStart()
@@ -1013,7 +1016,8 @@ namespace FE81001_lib
             // The write uses H_byte and L_byte, which only change when Register_adr is set.
             temp = chekbox_caculate();
             //write 
-            MCUI2C_WR(H_byte, L_byte, temp);
+            if (MCUI2C_WR(H_byte, L_byte, temp) != 0)
+                TXT_01.Text = "Fail";
 
         }
 
@@ -1024,6 +1028,12 @@ namespace FE81001_lib
             byte sdata = 0;
             //read
             sdata = MCUI2C_RE(H_byte, L_byte);
+            // A failed read shows Fail and leaves the boxes as they were.
+            if (AppStatus != 0)
+            {
+                TXT_01.Text = "Fail";
+                return;
+            }
 
             //display
             TXT_01.Text = Convert.ToString(sdata, 16);

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using FTD2XX_NET;
 using Xunit;
 
 namespace FE81001_lib.Tests
@@ -18,6 +19,7 @@ namespace FE81001_lib.Tests
         {
             diagram.Dispose();
             Environment.SetEnvironmentVariable("FTD2XX_DEVICES", null);
+            FTDI.ChipNotAcknowledging = false;
         }
 
         T Field<T>(string name) { return Ui.Field<T>(diagram, name); }
@@ -71,6 +73,12 @@ namespace FE81001_lib.Tests
             Assert.False(Shown("PIC_DAC1_N_off") || Shown("PIC_DAC2_N_off"));
             Assert.Equal("10", Text("Combo_IDAC1"));
             Assert.Equal("10", Text("Combo_IDAC2"));
+
+            // Reads the chip does not acknowledge count as failed, not as 0xFF.
+            FTDI.ChipNotAcknowledging = true;
+            Press("button3");
+            Assert.Equal("ANA STATE : Fail", Text("IDAC_STAT"));
+            Assert.Equal("SDM STATE  : Fail", Text("SDM_STAT"));
         }
 
         /// <summary>
@@ -143,6 +151,12 @@ namespace FE81001_lib.Tests
                 Assert.True(((RadioButton)at("Radio_VDD_Div_4")).Checked);
                 Assert.Equal("ANA STATE : Fail", at("IDAC_STAT").Text);
             }
+
+            Assert.Equal("SDM STATE  : OK", Text("SDM_STAT"));
+            FTDI.ChipNotAcknowledging = true;
+            Press("button6");
+            Assert.Equal("SDM STATE  : Fail", Text("SDM_STAT"));
+            Assert.Equal("ANA STATE : Fail", Text("IDAC_STAT"));
         }
 
         [Fact]

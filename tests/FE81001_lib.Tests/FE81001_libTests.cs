@@ -1,4 +1,6 @@
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using FTD2XX_NET;
 using Xunit;
 
 namespace FE81001_lib.Tests
@@ -30,6 +32,30 @@ namespace FE81001_lib.Tests
                 Assert.Equal("8a", panel.TXT_01.Text);
                 Assert.True(Ui.Field<CheckBox>(panel, "CB_07").Checked);
                 Assert.False(Ui.Field<CheckBox>(panel, "CB_00").Checked);
+
+                // A chip that does not acknowledge, or nothing answering, shows Fail, and a read
+                // leaves the boxes as they were.
+                try
+                {
+                    FTDI.ChipNotAcknowledging = true;
+                    Ui.Field<Button>(panel, "Btn_W").PerformClick();
+                    Assert.Equal("Fail", panel.TXT_01.Text);
+                    panel.TXT_01.Text = "";
+                    Ui.Field<Button>(panel, "Btn_R").PerformClick();
+                    Assert.Equal("Fail", panel.TXT_01.Text);
+                    Assert.False(Ui.Field<CheckBox>(panel, "CB_00").Checked);
+
+                    FTDI.ChipNotAcknowledging = false;
+                    FTDI.ChipNotAnswering = true;
+                    panel.TXT_01.Text = "";
+                    Task press = Task.Run(() => Ui.Field<Button>(panel, "Btn_R").PerformClick());
+                    Assert.True(press.Wait(60000), "A read hangs when nothing is answered");
+                    Assert.Equal("Fail", panel.TXT_01.Text);
+                }
+                finally
+                {
+                    FTDI.ChipNotAcknowledging = FTDI.ChipNotAnswering = false;
+                }
             }
         }
     }
