@@ -365,7 +365,7 @@ namespace FE81001_lib
             // 0xAA is not a valid MPSSE opcode, so the chip answers with 0xFA followed by the same
             // byte. That echo proves the command stream is in step before any real command is
             // sent.
-            MPSSEbuffer[NumBytesToSend++] = (byte)'\xAA'; // Add BAD command
+            MPSSEbuffer[NumBytesToSend++] = 0xAA; // Add BAD command
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
@@ -389,7 +389,7 @@ namespace FE81001_lib
             NumBytesToSend = 0;
             // This second sync uses a different bad opcode, so an echo left over from the first
             // sync cannot pass this check.
-            MPSSEbuffer[NumBytesToSend++] = (byte)'\xAB'; // Add BAD command
+            MPSSEbuffer[NumBytesToSend++] = 0xAB; // Add BAD command
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
@@ -410,13 +410,13 @@ namespace FE81001_lib
             // Send configure command for I2C
             NumBytesToSend = 0;
             //Disable Clock devide-by-5 for 60Mhz MPSSE clock
-            MPSSEbuffer[NumBytesToSend++] = (byte)'\x8A';
+            MPSSEbuffer[NumBytesToSend++] = 0x8A;
             // turn off adaptive clocking
-            MPSSEbuffer[NumBytesToSend++] = (byte)'\x97';
+            MPSSEbuffer[NumBytesToSend++] = 0x97;
             // make 3-phase data clock
             MPSSEbuffer[NumBytesToSend++] = 0x8C;
             // Set Divisor for 400KHz
-            MPSSEbuffer[NumBytesToSend++] = (byte)'\x86';
+            MPSSEbuffer[NumBytesToSend++] = 0x86;
             // 0x86 takes the divisor low byte then high byte. With the divide-by-5 off the clock
             // is 60 MHz, so 0x0031 gives 60 MHz / ((1 + 49) * 2) = 600 kHz. The 3-phase clocking
             // set just above stretches each period by half again, giving 400 kHz.
@@ -450,7 +450,7 @@ namespace FE81001_lib
             byte A6Pins, A7Pins;
             NumBytesToSend = 0;
             // Clock Data Byte (data comes from slave)
-            MPSSEbuffer[NumBytesToSend++] = (byte)MSB_RISING_EDGE_CLOCK_BYTE_IN;
+            MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BYTE_IN;
             // MPSSE lengths are count minus one, so 0x00 0x00 here means exactly one byte.
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
@@ -480,17 +480,17 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
             {
-                return ((byte)(1)); // If it fails return 1
+                return (1); // If it fails return 1
             }
             else
             {
                 I2C_Status = Receive_Data(1);
                 if (I2C_Status != 0)
                 {
-                    return ((byte)(1)); // If it fails return 1
+                    return (1); // If it fails return 1
                 }
             }
-            return ((byte)(0));     // Return success
+            return (0);     // Return success
         }
 
         public byte I2C_Read2BytesWithAddr(byte Address)
@@ -565,7 +565,7 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
             {
-                return ((byte)(1)); // If it fails return 1
+                return (1); // If it fails return 1
             }
             else
             {
@@ -574,7 +574,7 @@ namespace FE81001_lib
                 I2C_Status = Receive_Data(3);
                 if (I2C_Status != 0)
                 {
-                    return ((byte)(1)); // If it fails return 1
+                    return (1); // If it fails return 1
                 }
                 else
                 {
@@ -593,7 +593,7 @@ namespace FE81001_lib
                     InputBuffer2[1] = InputBuffer2[2];
                 }
             }
-            return ((byte)(0));     // Return success
+            return (0);     // Return success
         }
 
         public byte I2C_SendDeviceAddrAndCheckACK(byte Address, Boolean Read)
@@ -635,7 +635,7 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
             {
-                return ((byte)(1)); // If it fails return 1
+                return (1); // If it fails return 1
             }
             else
             {
@@ -644,7 +644,7 @@ namespace FE81001_lib
                 I2C_Status = Receive_Data(1);
                 if (I2C_Status != 0)
                 {
-                    return ((byte)(1)); // If it fails return 1
+                    return (1); // If it fails return 1
                 }
                 else
                 {
@@ -693,14 +693,14 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
             {
-                return ((byte)(1)); // If it fails return 1
+                return (1); // If it fails return 1
             }
             else
             {
                 I2C_Status = Receive_Data(1);
                 if (I2C_Status != 0)
                 {
-                    return ((byte)(1)); // If it fails return 1
+                    return (1); // If it fails return 1
                 }
                 else
                 {
@@ -771,7 +771,7 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
-            return ((byte)(0));
+            return (0);
         }
 
         public byte I2C_SetStop()
@@ -824,7 +824,7 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
-            return ((byte)(0));
+            return (0);
         }
 
         public byte I2C_SetLineStatesIdle()
@@ -844,7 +844,7 @@ namespace FE81001_lib
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
-            return ((byte)(0));
+            return (0);
         }
 
         //GPIO instrucrion 0-7
@@ -865,7 +865,7 @@ namespace FE81001_lib
             I2C_Status = Receive_Data(1);
             if (I2C_Status != 0)
             {
-                return ((byte)(1)); // If it fails return 1
+                return (1); // If it fails return 1
             }
             else
             {
@@ -944,7 +944,7 @@ namespace FE81001_lib
                         {
                             // Copying restarts at index 0 on every call, so each reply overwrites
                             // the one before.
-                            InputBuffer2[ixInputBuffer] = (byte)(InputBuffer[ixByte]);
+                            InputBuffer2[ixInputBuffer] = InputBuffer[ixByte];
                             ixInputBuffer++;
                         }
                         ix = ix + NumBytes;
