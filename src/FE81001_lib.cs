@@ -420,8 +420,8 @@ namespace FE81001_lib
             // 0x86 takes the divisor low byte then high byte. With the divide-by-5 off the clock
             // is 60 MHz, so 0x0031 gives 60 MHz / ((1 + 49) * 2) = 600 kHz. The 3-phase clocking
             // set just above stretches each period by half again, giving 400 kHz.
-            MPSSEbuffer[NumBytesToSend++] = 0x31;
-            MPSSEbuffer[NumBytesToSend++] = 0x00;
+            MPSSEbuffer[NumBytesToSend++] = (byte)(ClockDivisor & 0xFF);
+            MPSSEbuffer[NumBytesToSend++] = (byte)((ClockDivisor >> 8) & 0xFF);
             //Disable loopback 
             MPSSEbuffer[NumBytesToSend++] = 0x85;
             // enable drive-zero mode on the I2C lines
@@ -520,7 +520,7 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x80;
             MPSSEbuffer[NumBytesToSend++] = A6Pins;
             MPSSEbuffer[NumBytesToSend++] = A7Pins;
-            MPSSEbuffer[NumBytesToSend++] = 0x22;
+            MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BIT_IN;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
 
             // Skip 1 ACK Bit
@@ -626,7 +626,7 @@ namespace FE81001_lib
             // Opcode 0x22 with length 0x00 clocks one bit in on the rising edge, which is the
             // slave's ACK slot. It follows the 0x80 that left SDA high with SCL low, so the slave
             // can pull SDA low.
-            MPSSEbuffer[NumBytesToSend++] = 0x22;
+            MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BIT_IN;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
 
             // Send command to PC immediately
@@ -684,7 +684,7 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = A7Pins;
             // Same one-bit ACK read as in the address send. Without it the next byte would start
             // one clock early.
-            MPSSEbuffer[NumBytesToSend++] = 0x22;
+            MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BIT_IN;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
 
             // Send command to PC immediately
