@@ -45,9 +45,8 @@ namespace FE81001_lib
         const byte MSB_FALLING_EDGE_CLOCK_BYTE_IN = 0x24;
         const byte MSB_RISING_EDGE_CLOCK_BYTE_IN = 0x20;
         const byte MSB_FALLING_EDGE_CLOCK_BYTE_OUT = 0x11;
-        const byte MSB_DOWN_EDGE_CLOCK_BIT_IN = 0x26;
-        const byte MSB_UP_EDGE_CLOCK_BYTE_IN = 0x20;
-        const byte MSB_UP_EDGE_CLOCK_BYTE_OUT = 0x10;
+        const byte MSB_FALLING_EDGE_CLOCK_BIT_IN = 0x26;
+        const byte MSB_RISING_EDGE_CLOCK_BYTE_OUT = 0x10;
         const byte MSB_RISING_EDGE_CLOCK_BIT_IN = 0x22;
         const byte MSB_FALLING_EDGE_CLOCK_BIT_OUT = 0x13;
         const UInt32 ClockDivisor = 0x31;
@@ -92,7 +91,7 @@ namespace FE81001_lib
             Running = true;
         }      
 
-        private void class_Load(object sender, EventArgs e)
+        private void FE81001_lib_Load(object sender, EventArgs e)
         {
            
         }
@@ -337,7 +336,7 @@ namespace FE81001_lib
         /// <returns> 0 - success; 1 - fail</returns>
         public byte I2C_ConfigureMpsse()
         {
-            byte A6Pins = 0, A7Pins = 0;
+            byte ADbusVal = 0, ADbusDir = 0;
 
             // Reset variables
             NumBytesToSend = 0; /* Reset output buffer pointer */
@@ -432,13 +431,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;
 
             // Make outputs do what we expect them to do!!
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLhi;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLhi;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
                 return (1);
@@ -447,7 +446,7 @@ namespace FE81001_lib
 
         public byte I2C_ReadByte(Boolean ACK)
         {
-            byte A6Pins, A7Pins;
+            byte ADbusVal, ADbusDir;
             NumBytesToSend = 0;
             // Clock Data Byte (data comes from slave)
             MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BYTE_IN;
@@ -467,13 +466,13 @@ namespace FE81001_lib
 
             // This returns SDA high with SCL low after the ACK/NAK bit, which is the idle state
             // the next Start or Stop expects.
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             // Send command to PC immediately
             MPSSEbuffer[NumBytesToSend++] = 0x87;
 
@@ -495,7 +494,7 @@ namespace FE81001_lib
 
         public byte I2C_Read2BytesWithAddr(byte Address)
         {
-            byte A6Pins, A7Pins;
+            byte ADbusVal, ADbusDir;
             NumBytesToSend = 0;     // Reset output buffer pointer
 
             // Send slave address with R/W bit set to read
@@ -513,13 +512,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = Address;
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BIT_IN;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
 
@@ -532,13 +531,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;		// Length of 1 bit	
             MPSSEbuffer[NumBytesToSend++] = 0x00;	// Send ACK (continue reading)
 
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
 
             // Read the next byte
 
@@ -552,13 +551,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;		// Length of 1 bit
             MPSSEbuffer[NumBytesToSend++] = 0xFF;	// Send NAK (stop reading)
 
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             // Send command to PC immediately
             MPSSEbuffer[NumBytesToSend++] = 0x87;
 
@@ -598,7 +597,7 @@ namespace FE81001_lib
 
         public byte I2C_SendDeviceAddrAndCheckACK(byte Address, Boolean Read)
         {
-            byte A6Pins, A7Pins;
+            byte ADbusVal, ADbusDir;
             NumBytesToSend = 0;     // Reset output buffer pointer
 
             // Send slave address with R/W bit set to write			
@@ -616,13 +615,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = Address;
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             // Opcode 0x22 with length 0x00 clocks one bit in on the rising edge, which is the
             // slave's ACK slot. It follows the 0x80 that left SDA high with SCL low, so the slave
             // can pull SDA low.
@@ -664,7 +663,7 @@ namespace FE81001_lib
 
         public byte I2C_SendByteAndCheckACK(byte DataByteToSend)
         {
-            byte A6Pins, A7Pins;
+            byte ADbusVal, ADbusDir;
             NumBytesToSend = 0;     // Reset output buffer pointer
 
             // Send command to FT232H (in the following order)
@@ -675,13 +674,13 @@ namespace FE81001_lib
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = 0x00;
             MPSSEbuffer[NumBytesToSend++] = DataByteToSend;
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             // Same one-bit ACK read as in the address send. Without it the next byte would start
             // one clock early.
             MPSSEbuffer[NumBytesToSend++] = MSB_RISING_EDGE_CLOCK_BIT_IN;
@@ -720,53 +719,53 @@ namespace FE81001_lib
 
         public byte I2C_SetStart()
         {
-            byte ix, A6Pins, A7Pins;
+            byte ix, ADbusVal, ADbusDir;
 
             NumBytesToSend = 0; /* Reset output buffer pointer */
 
             // Masking with 0xF8 keeps the cached states of bits 3 to 7 and replaces only bits 0 to
             // 2. So the I2C writes never disturb the other low-byte pins.
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLhi;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLhi;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             // Each state is written six times because every 0x80 command takes time to run. The
             // repeats stretch the setup and hold time of each edge.
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
             // Drop data line while clock line remains high
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
             // A Start is SDA falling while SCL stays high. Keep this step after the both-high
             // block.
-            A6Pins |= I2C_Data_SDAlo_SCLhi;
+            ADbusVal |= I2C_Data_SDAlo_SCLhi;
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
             // Drop clock line while the data line remains low
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAlo_SCLlo;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAlo_SCLlo;
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
             // Return lines to idel state			
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLlo;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLlo;
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
 
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
@@ -776,48 +775,48 @@ namespace FE81001_lib
 
         public byte I2C_SetStop()
         {
-            byte ix, A6Pins, A7Pins;
+            byte ix, ADbusVal, ADbusDir;
 
             NumBytesToSend = 0; /* Reset output buffer pointer */
 
             // Drop data line while clock line remains low
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAlo_SCLlo;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAlo_SCLlo;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             // A Stop is SDA rising while SCL is high. So SDA must already be low before SCL goes
             // up here.
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
             // Raise clock line while data line remains low
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAlo_SCLhi;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAlo_SCLhi;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
             // Raise clock line while data line remains high
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
             // This raises SDA last, after SCL is high, which forms the Stop. The lines are then
             // left high as the bus idle state.
-            A6Pins |= I2C_Data_SDAhi_SCLhi;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal |= I2C_Data_SDAhi_SCLhi;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
             for (ix = 0; ix < 6; ix++)
             {
                 MPSSEbuffer[NumBytesToSend++] = 0x80;
-                MPSSEbuffer[NumBytesToSend++] = A6Pins;
-                MPSSEbuffer[NumBytesToSend++] = A7Pins;
+                MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+                MPSSEbuffer[NumBytesToSend++] = ADbusDir;
             }
 
 
@@ -829,17 +828,17 @@ namespace FE81001_lib
 
         public byte I2C_SetLineStatesIdle()
         {
-            byte A6Pins, A7Pins;
+            byte ADbusVal, ADbusDir;
 
             NumBytesToSend = 0; /* Reset output buffer pointer */
-            A6Pins = (byte)(GPIO_Low_Dat & 0xF8);
-            A6Pins |= I2C_Data_SDAhi_SCLhi;
-            A7Pins = (byte)(GPIO_Low_Dir & 0xF8);
-            A7Pins |= I2C_Dir_SDAout_SCLout;
+            ADbusVal = (byte)(GPIO_Low_Dat & 0xF8);
+            ADbusVal |= I2C_Data_SDAhi_SCLhi;
+            ADbusDir = (byte)(GPIO_Low_Dir & 0xF8);
+            ADbusDir |= I2C_Dir_SDAout_SCLout;
 
             MPSSEbuffer[NumBytesToSend++] = 0x80;
-            MPSSEbuffer[NumBytesToSend++] = A6Pins;
-            MPSSEbuffer[NumBytesToSend++] = A7Pins;
+            MPSSEbuffer[NumBytesToSend++] = ADbusVal;
+            MPSSEbuffer[NumBytesToSend++] = ADbusDir;
 
             I2C_Status = Send_Data(NumBytesToSend);
             if (I2C_Status != 0)
@@ -1248,7 +1247,7 @@ namespace FE81001_lib
             this.Controls.Add(this.lbl_reg_name);
             this.Controls.Add(this.lbl_reg_adrr);
             this.Name = "FE81001_lib";
-            this.Load += new EventHandler(this.class_Load);
+            this.Load += new EventHandler(this.FE81001_lib_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
