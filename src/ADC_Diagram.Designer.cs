@@ -65,7 +65,7 @@ namespace FE81001_lib
             this.Radio_VR0 = new System.Windows.Forms.RadioButton();
             this.panel1 = new System.Windows.Forms.Panel();
             this.Radio_VDD_Div_4 = new System.Windows.Forms.RadioButton();
-            this.Radio_Tmep = new System.Windows.Forms.RadioButton();
+            this.Radio_Temp = new System.Windows.Forms.RadioButton();
             this.Pan_in_mux = new System.Windows.Forms.Panel();
             this.Radio_AP7 = new System.Windows.Forms.RadioButton();
             this.Radio_AP6 = new System.Windows.Forms.RadioButton();
@@ -611,7 +611,7 @@ namespace FE81001_lib
             // 
             this.panel1.BackColor = System.Drawing.Color.White;
             this.panel1.Controls.Add(this.Radio_VDD_Div_4);
-            this.panel1.Controls.Add(this.Radio_Tmep);
+            this.panel1.Controls.Add(this.Radio_Temp);
             this.panel1.Location = new System.Drawing.Point(78, 550);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(28, 75);
@@ -627,15 +627,15 @@ namespace FE81001_lib
             this.Radio_VDD_Div_4.TabStop = true;
             this.Radio_VDD_Div_4.UseVisualStyleBackColor = true;
             // 
-            // Radio_Tmep
+            // Radio_Temp
             // 
-            this.Radio_Tmep.AutoSize = true;
-            this.Radio_Tmep.Location = new System.Drawing.Point(4, 4);
-            this.Radio_Tmep.Name = "Radio_Tmep";
-            this.Radio_Tmep.Size = new System.Drawing.Size(17, 16);
-            this.Radio_Tmep.TabIndex = 0;
-            this.Radio_Tmep.TabStop = true;
-            this.Radio_Tmep.UseVisualStyleBackColor = true;
+            this.Radio_Temp.AutoSize = true;
+            this.Radio_Temp.Location = new System.Drawing.Point(4, 4);
+            this.Radio_Temp.Name = "Radio_Temp";
+            this.Radio_Temp.Size = new System.Drawing.Size(17, 16);
+            this.Radio_Temp.TabIndex = 0;
+            this.Radio_Temp.TabStop = true;
+            this.Radio_Temp.UseVisualStyleBackColor = true;
             // 
             // Pan_in_mux
             // 
@@ -953,7 +953,7 @@ namespace FE81001_lib
             this.button1.Text = "      ICE Initialize";
             this.button1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.Sys_Ini_Click_1);
+            this.button1.Click += new System.EventHandler(this.ICE_Initialize_Click);
             // 
             // panel3
             // 
@@ -1063,7 +1063,7 @@ namespace FE81001_lib
             this.button3.Text = "      System Initialize";
             this.button3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.UpdataWindow_Click_1);
+            this.button3.Click += new System.EventHandler(this.System_Initialize_Click);
             // 
             // ADC_Diagram
             // 

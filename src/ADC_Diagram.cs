@@ -14,7 +14,7 @@ namespace FE81001_lib
 
         /// <summary>
         /// Shadow copies of chip registers. Read_ALL_Reg fills them, Window_2_data rebuilds them
-        /// from the diagram, and Update_Windw and data_write only ever use these copies.
+        /// from the diagram, and Update_Window and data_write only ever use these copies.
         /// </summary>
         public byte PFBCLKC0;
         public byte PWCFG;
@@ -45,7 +45,7 @@ namespace FE81001_lib
         private PictureBox PIC_INBUF_P_off;
         private Panel panel1;
         private RadioButton Radio_VDD_Div_4;
-        private RadioButton Radio_Tmep;
+        private RadioButton Radio_Temp;
         private Panel Pan_in_mux;
         private RadioButton Radio_AP7;
         private RadioButton Radio_AP6;
@@ -297,7 +297,7 @@ namespace FE81001_lib
             PIC_ENBODP_open.Visible = false;
         }
         /// <summary>
-        /// Writes a fixed power-up setup. Decoded by Update_Windw, it shows OSR 32768, input AP2,
+        /// Writes a fixed power-up setup. Decoded by Update_Window, it shows OSR 32768, input AP2,
         /// reference VR2, PGA x1 with buffers and reference off, ADC gain x1, VREG x1, DC 0, and
         /// the DAC1/DAC2 P switches on with both currents at 10.
         /// </summary>
@@ -375,7 +375,7 @@ namespace FE81001_lib
         /// <summary>
         /// Any nonzero return from FTDI_INI is shown as a failure.
         /// </summary>
-        private void Sys_Ini_Click_1(object sender, EventArgs e)
+        private void ICE_Initialize_Click(object sender, EventArgs e)
         {
             byte ret = 0;
 
@@ -387,7 +387,7 @@ namespace FE81001_lib
         /// Redraws the diagram from the shadow fields only. Call Read_ALL_Reg first so it reflects
         /// the chip.
         /// </summary>
-        public void Update_Windw()
+        public void Update_Window()
         {
 
             // SDM counts as OK only with PFBCLKC0 bit 0, bit 7 of INMUX, RMUX and ENCFG, and PWCFG
@@ -705,7 +705,7 @@ namespace FE81001_lib
             }
             else
             {
-                Radio_Tmep.Checked = true;
+                Radio_Temp.Checked = true;
             }
             byte body_p, body_n;
             // Bits 4 and 5 drive the P and N body pictures, with a set bit showing "off".
@@ -736,11 +736,11 @@ namespace FE81001_lib
         /// <summary>
         /// Read after write so the status labels show what the chip accepted, not what was sent.
         /// </summary>
-        private void UpdataWindow_Click_1(object sender, EventArgs e)
+        private void System_Initialize_Click(object sender, EventArgs e)
         {
             Write_ALL_Reg(); 
             Read_ALL_Reg();  
-            Update_Windw();  
+            Update_Window();  
         }
         /// <summary>
         /// Rebuilds the shadow registers from the diagram. Which picture is visible is the only
@@ -863,7 +863,7 @@ namespace FE81001_lib
 
 
             byte dac1_p,dac2_p, dac1_n, dac2_n,sw_on;
-            // A visible "off" picture means the bit is set, matching how Update_Windw draws it.
+            // A visible "off" picture means the bit is set, matching how Update_Window draws it.
             if(PIC_DAC1_P_off.Visible==true)
             {
                 dac1_p = 0b0000_0001;
@@ -1035,9 +1035,9 @@ namespace FE81001_lib
             ADC_chart_form.Show();
             // For a form at X = 100 with width 1635, the right edge is 1735, so the chart goes to
             // X = 1735 / 2 - 300 = 567, using integer division.
-            int Widt_End = this.Location.X + this.Size.Width;
-            int Heig_End = this.Location.Y ;
-            ADC_chart_form.Location = new System.Drawing.Point(Widt_End/2-300, Heig_End/2+250);
+            int right_edge = this.Location.X + this.Size.Width;
+            int top_edge = this.Location.Y ;
+            ADC_chart_form.Location = new System.Drawing.Point(right_edge/2-300, top_edge/2+250);
             ADC_chart_form.BringToFront();
         }
     }

@@ -136,7 +136,7 @@ namespace FE81001_lib.Tests
             {
                 readBack.Show();
                 readBack.Read_ALL_Reg();
-                readBack.Update_Windw();
+                readBack.Update_Window();
                 Func<string, Control> at = name => Ui.Field<Control>(readBack, name);
                 Assert.Equal("4096", at("Combo_OSR").Text);
                 Assert.True(((RadioButton)at("Radio_AP5")).Checked);
@@ -209,7 +209,7 @@ namespace FE81001_lib.Tests
         }
 
         [Fact]
-        public void Window_2_data_AndUpdate_Windw_RoundTrip()
+        public void Window_2_data_AndUpdate_Window_RoundTrip()
         {
             Select("Combo_OSR", 6);
             Check("Radio_AP5");
@@ -246,10 +246,10 @@ namespace FE81001_lib.Tests
             Click("PIC_INBUF_P_open");
             Click("PIC_DAC2_P_open");
             Select("Combo_IDAC1", 0);
-            Check("Radio_Tmep");
+            Check("Radio_Temp");
             Click("PIC_ENBODP_off");
             diagram.PFBCLKC0 = 0x03;
-            diagram.Update_Windw();
+            diagram.Update_Window();
             Assert.Equal("512", Text("Combo_OSR"));
             Assert.True(Field<RadioButton>("Radio_AP5").Checked);
             Assert.True(Field<RadioButton>("Radio_VR2").Checked);
