@@ -755,66 +755,66 @@ namespace FE81001_lib
             byte data_inp = 0;
             if (Radio_AP0.Checked)
             {
-                data_inp = (byte)((0b000 << 0) | ((0b000 << 3)));
+                data_inp = (0b000 << 0) | (0b000 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP1.Checked)
             {
-                data_inp = (byte)((0b001 << 0) | ((0b001 << 3)));
+                data_inp = (0b001 << 0) | (0b001 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP2.Checked)
             {
-                data_inp = (byte)((0b010 << 0) | ((0b010 << 3)));
+                data_inp = (0b010 << 0) | (0b010 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP3.Checked)
             {
-                data_inp = (byte)((0b011 << 0) | ((0b011 << 3)));
+                data_inp = (0b011 << 0) | (0b011 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP4.Checked)
             {
-                data_inp = (byte)((0b100 << 0) | ((0b100 << 3)));
+                data_inp = (0b100 << 0) | (0b100 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP5.Checked)
             {
                 // For AP5: 0b101 | 0b101 << 3 = 0x2D, and with bit 7 it becomes 0xAD.
-                data_inp = (byte)((0b101 << 0) | ((0b101 << 3)));
+                data_inp = (0b101 << 0) | (0b101 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP6.Checked)
             {
-                data_inp = (byte)((0b110 << 0) | ((0b110 << 3)));
+                data_inp = (0b110 << 0) | (0b110 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             else if (Radio_AP7.Checked)
             {
-                data_inp = (byte)((0b111 << 0) | ((0b111 << 3)));
+                data_inp = (0b111 << 0) | (0b111 << 3);
                 INMUX = (byte)(0x80 | data_inp);
             }
             // If no reference radio is checked, RMUX keeps its previous value.
             byte data_vmux = 0;
             if (Radio_VR0.Checked)
             {
-                data_vmux = (byte)((0b00 << 0) | ((0b00 << 2)));
+                data_vmux = (0b00 << 0) | (0b00 << 2);
                 RMUX = (byte)(0x80 | data_vmux);
             }
             else if (Radio_VR1.Checked)
             {
-                data_vmux = (byte)((0b01 << 0) | ((0b01 << 2)));
+                data_vmux = (0b01 << 0) | (0b01 << 2);
                 RMUX = (byte)(0x80 | data_vmux);
             }
             else if (Radio_VR2.Checked)
             {
                 // For VR2: 0b10 | 0b10 << 2 = 0x0A, and with bit 7 it becomes 0x8A.
-                data_vmux = (byte)((0b10 << 0) | ((0b10 << 2)));
+                data_vmux = (0b10 << 0) | (0b10 << 2);
                 RMUX = (byte)(0x80 | data_vmux);
             }
             else if (Radio_VR3.Checked)
             {
-                data_vmux = (byte)((0b11 << 0) | ((0b11 << 2)));
+                data_vmux = (0b11 << 0) | (0b11 << 2);
                 RMUX = (byte)(0x80 | data_vmux);
             }
 
@@ -859,7 +859,7 @@ namespace FE81001_lib
 
             byte dc_set = (byte)Combo_DCSET.SelectedIndex;
             // Only the DC step is written, so the upper bits of ADCSET are always sent as 0.
-            ADCSET = (byte)(dc_set);
+            ADCSET = dc_set;
 
 
             byte dac1_p,dac2_p, dac1_n, dac2_n,sw_on;

@@ -1010,12 +1010,9 @@ namespace FE81001_lib
 
         private void Btn_W_Click(object sender, EventArgs e)
         {
-            byte temp =0;
-
             // The write uses H_byte and L_byte, which only change when Register_adr is set.
-            temp = chekbox_caculate();
             //write 
-            if (MCUI2C_WR(H_byte, L_byte, temp) != 0)
+            if (MCUI2C_WR(H_byte, L_byte, chekbox_caculate()) != 0)
                 TXT_01.Text = "Fail";
 
         }
